@@ -1,0 +1,177 @@
+#region using directives
+
+using System.ComponentModel;
+using System.Windows.Forms;
+using System.Drawing;
+using System;
+using System.IO;
+
+#endregion
+
+namespace BrimeLin.HTML_to_PDF.Headers_and_Footers
+{
+	public class Header_Footer_Auto_Resize_Description : UserControl
+	{
+		private IContainer components;
+		private Panel descriptionPanel;
+		private WebBrowser descriptionWebBrowser;
+		private Panel descriptionSeparatorPanel;
+		private Panel descriptionTitlePanel;
+		private Label titleLabel;
+		private Panel descriptionLeftPanel;
+		private Panel descriptionRightPanel;
+		private Panel descriptionBottomPane;
+		private Panel descriptionTopPanel;
+
+		public Header_Footer_Auto_Resize_Description()
+		{
+			this.InitializeComponent();
+		}
+
+		private void Header_Footer_Auto_Resize_Description_Load(object sender, EventArgs e)
+		{
+			//Make the Web Browser visible and load the description document into it
+			this.descriptionWebBrowser.Visible = true;
+
+			string descriptionDocumentHtml = File.ReadAllText( @"DemoAppFiles\Input\Descriptions\WinForms\HTML_to_PDF\Headers_and_Footers\Header_Footer_Auto_Resize.html" );
+			this.descriptionWebBrowser.DocumentText = descriptionDocumentHtml;
+		}
+
+		#region Component Designer generated code
+
+		/// <summary>
+		/// Clean up any resources being used.
+		/// </summary>
+		protected override void Dispose( bool disposing )
+		{
+			if ( disposing && ( this.components != null ) )
+				this.components.Dispose();
+
+			base.Dispose( disposing );
+		}
+
+		/// <summary>
+		/// This method is required for Windows Forms designer support.
+		/// Do not change the method contents inside the source code editor. The Forms designer might
+		/// not be able to load this method if it was changed manually.
+		/// </summary>
+		private void InitializeComponent()
+		{
+			this.descriptionPanel = new System.Windows.Forms.Panel();
+			this.descriptionWebBrowser = new System.Windows.Forms.WebBrowser();
+			this.descriptionSeparatorPanel = new System.Windows.Forms.Panel();
+			this.descriptionTitlePanel = new System.Windows.Forms.Panel();
+			this.titleLabel = new System.Windows.Forms.Label();
+			this.descriptionLeftPanel = new System.Windows.Forms.Panel();
+			this.descriptionRightPanel = new System.Windows.Forms.Panel();
+			this.descriptionBottomPane = new System.Windows.Forms.Panel();
+			this.descriptionTopPanel = new System.Windows.Forms.Panel();
+			this.descriptionPanel.SuspendLayout();
+			this.descriptionTitlePanel.SuspendLayout();
+			this.SuspendLayout();
+			// 
+			// descriptionPanel
+			// 
+			this.descriptionPanel.AutoScroll = true;
+			this.descriptionPanel.Controls.Add( this.descriptionWebBrowser );
+			this.descriptionPanel.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.descriptionPanel.Location = new System.Drawing.Point( 6, 52 );
+			this.descriptionPanel.Name = "descriptionPanel";
+			this.descriptionPanel.Size = new System.Drawing.Size( 598, 691 );
+			this.descriptionPanel.TabIndex = 24;
+			// 
+			// descriptionWebBrowser
+			// 
+			this.descriptionWebBrowser.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.descriptionWebBrowser.Location = new System.Drawing.Point( 0, 0 );
+			this.descriptionWebBrowser.MinimumSize = new System.Drawing.Size( 20, 20 );
+			this.descriptionWebBrowser.Name = "descriptionWebBrowser";
+			this.descriptionWebBrowser.Size = new System.Drawing.Size( 598, 691 );
+			this.descriptionWebBrowser.TabIndex = 0;
+			this.descriptionWebBrowser.Visible = false;
+			// 
+			// descriptionSeparatorPanel
+			// 
+			this.descriptionSeparatorPanel.Dock = System.Windows.Forms.DockStyle.Top;
+			this.descriptionSeparatorPanel.Location = new System.Drawing.Point( 6, 42 );
+			this.descriptionSeparatorPanel.Name = "descriptionSeparatorPanel";
+			this.descriptionSeparatorPanel.Size = new System.Drawing.Size( 598, 10 );
+			this.descriptionSeparatorPanel.TabIndex = 23;
+			// 
+			// descriptionTitlePanel
+			// 
+			this.descriptionTitlePanel.Controls.Add( this.titleLabel );
+			this.descriptionTitlePanel.Dock = System.Windows.Forms.DockStyle.Top;
+			this.descriptionTitlePanel.Location = new System.Drawing.Point( 6, 7 );
+			this.descriptionTitlePanel.Name = "descriptionTitlePanel";
+			this.descriptionTitlePanel.Size = new System.Drawing.Size( 598, 35 );
+			this.descriptionTitlePanel.TabIndex = 22;
+			// 
+			// titleLabel
+			// 
+			this.titleLabel.AutoSize = true;
+			this.titleLabel.Font = new System.Drawing.Font( "Microsoft Sans Serif", 14F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Pixel );
+			this.titleLabel.Location = new System.Drawing.Point( 0, 10 );
+			this.titleLabel.Margin = new System.Windows.Forms.Padding( 0, 0, 3, 0 );
+			this.titleLabel.Name = "titleLabel";
+			this.titleLabel.Size = new System.Drawing.Size( 319, 17 );
+			this.titleLabel.TabIndex = 0;
+			this.titleLabel.Text = "Automatically Resize the Header an Footer";
+			// 
+			// descriptionLeftPanel
+			// 
+			this.descriptionLeftPanel.Dock = System.Windows.Forms.DockStyle.Left;
+			this.descriptionLeftPanel.Location = new System.Drawing.Point( 0, 7 );
+			this.descriptionLeftPanel.Name = "descriptionLeftPanel";
+			this.descriptionLeftPanel.Size = new System.Drawing.Size( 6, 736 );
+			this.descriptionLeftPanel.TabIndex = 21;
+			// 
+			// descriptionRightPanel
+			// 
+			this.descriptionRightPanel.Dock = System.Windows.Forms.DockStyle.Right;
+			this.descriptionRightPanel.Location = new System.Drawing.Point( 604, 7 );
+			this.descriptionRightPanel.Name = "descriptionRightPanel";
+			this.descriptionRightPanel.Size = new System.Drawing.Size( 6, 736 );
+			this.descriptionRightPanel.TabIndex = 20;
+			// 
+			// descriptionBottomPane
+			// 
+			this.descriptionBottomPane.Dock = System.Windows.Forms.DockStyle.Bottom;
+			this.descriptionBottomPane.Location = new System.Drawing.Point( 0, 743 );
+			this.descriptionBottomPane.Name = "descriptionBottomPane";
+			this.descriptionBottomPane.Size = new System.Drawing.Size( 610, 6 );
+			this.descriptionBottomPane.TabIndex = 19;
+			// 
+			// descriptionTopPanel
+			// 
+			this.descriptionTopPanel.Dock = System.Windows.Forms.DockStyle.Top;
+			this.descriptionTopPanel.Location = new System.Drawing.Point( 0, 0 );
+			this.descriptionTopPanel.Name = "descriptionTopPanel";
+			this.descriptionTopPanel.Size = new System.Drawing.Size( 610, 6 );
+			this.descriptionTopPanel.TabIndex = 18;
+			// 
+			// Header_Footer_Auto_Resize_Description
+			// 
+			this.AutoScaleDimensions = new System.Drawing.SizeF( 7F, 15F );
+			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+			this.AutoScroll = true;
+			this.Controls.Add( this.descriptionPanel );
+			this.Controls.Add( this.descriptionSeparatorPanel );
+			this.Controls.Add( this.descriptionTitlePanel );
+			this.Controls.Add( this.descriptionLeftPanel );
+			this.Controls.Add( this.descriptionRightPanel );
+			this.Controls.Add( this.descriptionBottomPane );
+			this.Controls.Add( this.descriptionTopPanel );
+			this.Font = new System.Drawing.Font( "Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel );
+			this.Name = "Header_Footer_Auto_Resize_Description";
+			this.Size = new System.Drawing.Size( 610, 650 );
+			this.Load += new System.EventHandler( this.Header_Footer_Auto_Resize_Description_Load );
+			this.descriptionPanel.ResumeLayout( false );
+			this.descriptionTitlePanel.ResumeLayout( false );
+			this.descriptionTitlePanel.PerformLayout();
+			this.ResumeLayout( false );
+		}
+
+		#endregion
+	}
+}

@@ -1,0 +1,26 @@
+using System;
+using System.Windows.Forms;
+using System.IO;
+
+namespace BrimeLin.HTML_to_PDF.Headers_and_Footers
+{
+    public partial class Header_Footer_on_Merged_HTML_Description : UserControl
+    {
+        public Header_Footer_on_Merged_HTML_Description()
+        {
+            InitializeComponent();
+        }
+
+        private void Header_Footer_on_Merged_HTML_Description_Load(object sender, EventArgs e)
+        {
+            // The designer creates the browser hidden.
+            descriptionWebBrowser.Visible = true;
+
+            // Resolved against the working directory; if the file is missing, ReadAllText throws
+            // out of this Load handler.
+            string filePath = @"DemoAppFiles\Input\Descriptions\WinForms\HTML_to_PDF\Headers_and_Footers\Header_Footer_on_Merged_HTML.html";
+            string text = File.ReadAllText(filePath);
+            descriptionWebBrowser.DocumentText = text;
+        }
+    }
+}

@@ -1,0 +1,237 @@
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+using System.IO;
+
+namespace BrimeLin.HTML_to_PDF.Internal_Links
+{
+    /// <summary>
+    /// Sample code for the Convert Internal Links from HTML to PDF in .NET WinForms.
+    /// </summary>
+    public class Convert_Internal_Links_to_PDF_Sample_Code : UserControl
+    {
+        /// <summary>
+        /// Container for the component.
+        /// </summary>
+        private System.ComponentModel.IContainer components;
+
+        /// <summary>
+        /// Panel containing the WebBrowser control.
+        /// </summary>
+        private Panel codeSampleBrowserPanel;
+
+        /// <summary>
+        /// WebBrowser control used to display the code sample.
+        /// </summary>
+        private WebBrowser codeSampleWebBrowser;
+
+        /// <summary>
+        /// Panel used to separate the title from the control content area.
+        /// </summary>
+        private Panel codeSampleSeparatorPanel;
+
+        /// <summary>
+        /// Panel containing the title label control.
+        /// </summary>
+        private Panel codeSampleTitlePanel;
+
+        /// <summary>
+        /// Label control used to display the title.
+        /// </summary>
+        private Label titleLabel;
+
+        /// <summary>
+        /// Left panel.
+        /// </summary>
+        private Panel codeSampleLeftPanel;
+
+        /// <summary>
+        /// Right panel.
+        /// </summary>
+        private Panel codeSampleRightPanel;
+
+        /// <summary>
+        /// Bottom panel.
+        /// </summary>
+        private Panel codeSampleBottomPanel;
+
+        /// <summary>
+        /// Top panel.
+        /// </summary>
+        private Panel codeSampleTopPanel;
+
+        /// <summary>
+        /// Constructs the object.
+        /// </summary>
+        public Convert_Internal_Links_to_PDF_Sample_Code()
+        {
+            // InitializeComponent must come first. It builds the panels and browser and hooks up
+            // the Load handler that fills the browser.
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// Perform custom steps when the control is loaded.
+        /// </summary>
+        private void Convert_Internal_Links_to_PDF_Sample_Code_Load(
+            object sender,
+            System.EventArgs e)
+        {
+            // The browser starts hidden and becomes visible only when the control loads. The
+            // relative path below depends on the current working directory. If the file is absent,
+            // ReadAllText throws from Load after the empty browser is already shown.
+            codeSampleWebBrowser.Visible = true;
+
+            // This is the path to the input file.
+            // Please use the path syntax required by your operating system.
+            string codeSample = File.ReadAllText(
+                @"DemoAppFiles\Input\Code_Samples\CSharp\WinForms\HTML_to_PDF\Internal_Links\Convert_Internal_Links_to_PDF.html");
+
+            // Load into the browser control.
+            codeSampleWebBrowser.DocumentText = codeSample;
+        }
+
+        /// <summary>
+        /// Clean up the component.
+        /// </summary>
+        /// <param name="disposing">True if managed resources should be disposed.</param>
+        protected override void Dispose(bool disposing)
+        {
+            // components is never assigned by InitializeComponent, so the null check is what stops
+            // Dispose from throwing.
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            // This is called whether or not disposing is true, so the base class always gets to
+            // release the controls it holds.
+            base.Dispose(disposing);
+        }
+
+        #region Component Designer generated code
+
+        /// <summary> 
+        /// Required method for Designer support - do not modify 
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.codeSampleBrowserPanel = new System.Windows.Forms.Panel();
+            this.codeSampleWebBrowser = new System.Windows.Forms.WebBrowser();
+            this.codeSampleSeparatorPanel = new System.Windows.Forms.Panel();
+            this.codeSampleTitlePanel = new System.Windows.Forms.Panel();
+            this.titleLabel = new System.Windows.Forms.Label();
+            this.codeSampleLeftPanel = new System.Windows.Forms.Panel();
+            this.codeSampleRightPanel = new System.Windows.Forms.Panel();
+            this.codeSampleBottomPanel = new System.Windows.Forms.Panel();
+            this.codeSampleTopPanel = new System.Windows.Forms.Panel();
+            this.codeSampleBrowserPanel.SuspendLayout();
+            this.codeSampleTitlePanel.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // codeSampleBrowserPanel
+            // 
+            this.codeSampleBrowserPanel.AutoScroll = true;
+            this.codeSampleBrowserPanel.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.codeSampleBrowserPanel.Controls.Add(this.codeSampleWebBrowser);
+            this.codeSampleBrowserPanel.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.codeSampleBrowserPanel.Location = new System.Drawing.Point(6, 48);
+            this.codeSampleBrowserPanel.Name = "codeSampleBrowserPanel";
+            this.codeSampleBrowserPanel.Size = new System.Drawing.Size(598, 596);
+            this.codeSampleBrowserPanel.TabIndex = 26;
+            // 
+            // codeSampleWebBrowser
+            // 
+            this.codeSampleWebBrowser.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.codeSampleWebBrowser.Location = new System.Drawing.Point(0, 0);
+            this.codeSampleWebBrowser.MinimumSize = new System.Drawing.Size(20, 20);
+            this.codeSampleWebBrowser.Name = "codeSampleWebBrowser";
+            this.codeSampleWebBrowser.Size = new System.Drawing.Size(596, 594);
+            this.codeSampleWebBrowser.TabIndex = 11;
+            this.codeSampleWebBrowser.Visible = false;
+            // 
+            // codeSampleSeparatorPanel
+            // 
+            this.codeSampleSeparatorPanel.Dock = System.Windows.Forms.DockStyle.Top;
+            this.codeSampleSeparatorPanel.Location = new System.Drawing.Point(6, 41);
+            this.codeSampleSeparatorPanel.Name = "codeSampleSeparatorPanel";
+            this.codeSampleSeparatorPanel.Size = new System.Drawing.Size(598, 7);
+            this.codeSampleSeparatorPanel.TabIndex = 25;
+            // 
+            // codeSampleTitlePanel
+            // 
+            this.codeSampleTitlePanel.Controls.Add(this.titleLabel);
+            this.codeSampleTitlePanel.Dock = System.Windows.Forms.DockStyle.Top;
+            this.codeSampleTitlePanel.Location = new System.Drawing.Point(6, 6);
+            this.codeSampleTitlePanel.Name = "codeSampleTitlePanel";
+            this.codeSampleTitlePanel.Size = new System.Drawing.Size(598, 35);
+            this.codeSampleTitlePanel.TabIndex = 24;
+            // 
+            // titleLabel
+            // 
+            this.titleLabel.AutoSize = true;
+            this.titleLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 14F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Pixel);
+            this.titleLabel.Location = new System.Drawing.Point(0, 10);
+            this.titleLabel.Name = "titleLabel";
+            this.titleLabel.Size = new System.Drawing.Size(305, 17);
+            this.titleLabel.TabIndex = 0;
+            this.titleLabel.Text = "Convert Internal Links from HTML to PDF";
+            // 
+            // codeSampleLeftPanel
+            // 
+            this.codeSampleLeftPanel.Dock = System.Windows.Forms.DockStyle.Left;
+            this.codeSampleLeftPanel.Location = new System.Drawing.Point(0, 6);
+            this.codeSampleLeftPanel.Name = "codeSampleLeftPanel";
+            this.codeSampleLeftPanel.Size = new System.Drawing.Size(6, 638);
+            this.codeSampleLeftPanel.TabIndex = 23;
+            // 
+            // codeSampleRightPanel
+            // 
+            this.codeSampleRightPanel.Dock = System.Windows.Forms.DockStyle.Right;
+            this.codeSampleRightPanel.Location = new System.Drawing.Point(604, 6);
+            this.codeSampleRightPanel.Name = "codeSampleRightPanel";
+            this.codeSampleRightPanel.Size = new System.Drawing.Size(6, 638);
+            this.codeSampleRightPanel.TabIndex = 22;
+            // 
+            // codeSampleBottomPanel
+            // 
+            this.codeSampleBottomPanel.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.codeSampleBottomPanel.Location = new System.Drawing.Point(0, 644);
+            this.codeSampleBottomPanel.Name = "codeSampleBottomPanel";
+            this.codeSampleBottomPanel.Size = new System.Drawing.Size(610, 6);
+            this.codeSampleBottomPanel.TabIndex = 21;
+            // 
+            // codeSampleTopPanel
+            // 
+            this.codeSampleTopPanel.Dock = System.Windows.Forms.DockStyle.Top;
+            this.codeSampleTopPanel.Location = new System.Drawing.Point(0, 0);
+            this.codeSampleTopPanel.Name = "codeSampleTopPanel";
+            this.codeSampleTopPanel.Size = new System.Drawing.Size(610, 6);
+            this.codeSampleTopPanel.TabIndex = 20;
+            // 
+            // Convert_Internal_Links_to_PDF_Sample_Code
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 15F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.Controls.Add(this.codeSampleBrowserPanel);
+            this.Controls.Add(this.codeSampleSeparatorPanel);
+            this.Controls.Add(this.codeSampleTitlePanel);
+            this.Controls.Add(this.codeSampleLeftPanel);
+            this.Controls.Add(this.codeSampleRightPanel);
+            this.Controls.Add(this.codeSampleBottomPanel);
+            this.Controls.Add(this.codeSampleTopPanel);
+            this.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
+            this.Name = "Convert_Internal_Links_to_PDF_Sample_Code";
+            this.Size = new System.Drawing.Size(610, 650);
+            this.Load += new System.EventHandler(this.Convert_Internal_Links_to_PDF_Sample_Code_Load);
+            this.codeSampleBrowserPanel.ResumeLayout(false);
+            this.codeSampleTitlePanel.ResumeLayout(false);
+            this.codeSampleTitlePanel.PerformLayout();
+            this.ResumeLayout(false);
+
+        }
+
+        #endregion
+    }
+}

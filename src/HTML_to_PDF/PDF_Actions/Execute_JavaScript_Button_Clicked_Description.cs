@@ -1,0 +1,23 @@
+using System;
+using System.IO;
+using System.Windows.Forms;
+
+namespace BrimeLin.HTML_to_PDF.PDF_Actions
+{
+	public partial class Execute_JavaScript_Button_Clicked_Description : UserControl
+	{
+		public Execute_JavaScript_Button_Clicked_Description()
+		{
+			InitializeComponent();
+		}
+
+		private void Execute_JavaScript_Button_Clicked_Description_Load(object sender, EventArgs e)
+		{
+			this.descriptionWebBrowser.Visible = true;
+			// Resolved against the process's current directory, which may differ from the
+			// executable's folder; a missing file throws from Load.
+			var html = File.ReadAllText(@"DemoAppFiles\Input\Descriptions\WinForms\HTML_to_PDF\PDF_Actions\Execute_JavaScript_Button.html");
+			this.descriptionWebBrowser.DocumentText = html;
+		}
+	}
+}
