@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.IO;
 
-using BrimeLin.DemoUtilities;
 
 namespace BrimeLin.HTML_to_PDF.Page_Breaks
 {

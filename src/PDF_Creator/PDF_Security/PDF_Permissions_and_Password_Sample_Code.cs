@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using System.IO;
-using wnvhtmltopdf;
 
 namespace BrimeLin.PDF_Creator.PDF_Security
 {
