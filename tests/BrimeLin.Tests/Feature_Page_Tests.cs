@@ -14,11 +14,11 @@ namespace BrimeLin.Tests
         }
 
         [Fact]
-        public void Every_description_tab_shows_its_page_when_opened()
+        public void Every_description_and_sample_code_tab_shows_its_page_when_opened()
         {
             List<string> failures = new List<string>();
             IEnumerable<Type> tabTypes = typeof(MainForm).Assembly.GetTypes()
-                .Where(type => typeof(UserControl).IsAssignableFrom(type) && type.Name.EndsWith("_Description"));
+                .Where(type => typeof(UserControl).IsAssignableFrom(type) && (type.Name.EndsWith("_Description") || type.Name.EndsWith("_Sample_Code")));
             foreach (Type tabType in tabTypes)
             {
                 using (ShownControl tab = new ShownControl((Control)Activator.CreateInstance(tabType)))
