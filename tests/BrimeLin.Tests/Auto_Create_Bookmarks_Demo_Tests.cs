@@ -79,7 +79,7 @@ namespace BrimeLin.Tests
                 string address = "http://127.0.0.1:" + new Random().Next(20000, 60000) + "/";
                 server.Prefixes.Add(address);
                 server.Start();
-                Task serving = server.GetContextAsync().ContinueWith(request =>
+                server.GetContextAsync().ContinueWith(request =>
                 {
                     byte[] page = Encoding.UTF8.GetBytes(StructuredHtml);
                     request.Result.Response.OutputStream.Write(page, 0, page.Length);
