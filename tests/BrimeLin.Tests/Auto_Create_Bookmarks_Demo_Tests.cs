@@ -3,7 +3,6 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Text;
-using System.Threading.Tasks;
 using System.Windows.Forms;
 using BrimeLin.HTML_to_PDF.Bookmarks;
 using PdfSharpCore.Pdf;
