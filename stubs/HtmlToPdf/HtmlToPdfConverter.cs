@@ -203,15 +203,17 @@ namespace Winnovative
             }
         }
 
-        private static IEnumerable<string> WrapLines(XGraphics graphics, string text, XFont font, double width)
+        // Measures every line before any is drawn, as drawing may start a page and dispose graphics.
+        private static List<string> WrapLines(XGraphics graphics, string text, XFont font, double width)
         {
+            List<string> lines = new List<string>();
             string line = string.Empty;
             foreach (string word in text.Split(' '))
             {
                 string longerLine = line.Length == 0 ? word : line + " " + word;
                 if (line.Length > 0 && graphics.MeasureString(longerLine, font).Width > width)
                 {
-                    yield return line;
+                    lines.Add(line);
                     line = word;
                 }
                 else
@@ -219,7 +221,8 @@ namespace Winnovative
                     line = longerLine;
                 }
             }
-            yield return line;
+            lines.Add(line);
+            return lines;
         }
     }
 }
