@@ -11,6 +11,9 @@ namespace BrimeLin
         [STAThread]
         static void Main()
         {
+            // The tabs read and write DemoAppFiles by paths relative to the working folder, so work
+            // in the executable's folder, wherever the program was started from.
+            Environment.CurrentDirectory = AppDomain.CurrentDomain.BaseDirectory;
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
             Application.Run(new MainForm());

@@ -14,8 +14,8 @@ namespace BrimeLin.HTML_to_PDF
             // The designer starts the browser hidden; it is shown only on load.
             this.descriptionWebBrowser.Visible = true;
 
-            // The relative path resolves against the current directory, not the executable's
-            // folder; a missing file throws out of this Load handler.
+            // The relative path resolves against the current directory, which Program.Main sets to
+            // the executable's folder; a missing file throws out of this Load handler.
             var descriptionHTMLString = System.IO.File.ReadAllText(@"DemoAppFiles\Input\Descriptions\WinForms\HTML_to_PDF\Repeat_Table_Header_Footer.html");
             this.descriptionWebBrowser.DocumentText = descriptionHTMLString;
         }

@@ -12,8 +12,9 @@ namespace BrimeLin.PDF_Creator
         }
 
         /// <summary>
-        /// The relative path resolves against the current working directory, not the executable's
-        /// folder. A missing file makes File.ReadAllText throw, and nothing here catches it.
+        /// The relative path resolves against the current working directory, which Program.Main
+        /// sets to the executable's folder. A missing file makes File.ReadAllText throw, and
+        /// nothing here catches it.
         /// </summary>
         private void HTML_to_PDF_Elements_Sample_Code_Load(object sender, EventArgs e)
         {

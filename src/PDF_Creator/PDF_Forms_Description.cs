@@ -24,8 +24,9 @@ namespace BrimeLin.PDF_Creator
         private void PDF_Forms_Description_Load(object sender, EventArgs e)
         {
             descriptionWebBrowser.Visible = true;
-            // The relative path resolves against the process working directory, not the
-            // executable's folder; if the file is missing, ReadAllText throws inside Load.
+            // The relative path resolves against the process working directory, which Program.Main
+            // sets to the executable's folder; if the file is missing, ReadAllText throws inside
+            // Load.
             string html = System.IO.File.ReadAllText(@"DemoAppFiles\Input\Descriptions\WinForms\PDF_Creator\PDF_Forms.html");
             descriptionWebBrowser.DocumentText = html;
         }

@@ -22,9 +22,9 @@ namespace BrimeLin.PDF_Creator
         {
             // The designer creates the browser hidden, so it only appears once the panel loads.
             descriptionWebBrowser.Visible = true;
-            // The relative path resolves against the process working directory, not the
-            // executable's folder. ReadAllText throws if the file is missing, and the exception
-            // escapes this Load handler.
+            // The relative path resolves against the process working directory, which Program.Main
+            // sets to the executable's folder. ReadAllText throws if the file is missing, and the
+            // exception escapes this Load handler.
             string html_string = System.IO.File.ReadAllText ( @"DemoAppFiles\Input\Descriptions\WinForms\PDF_Creator\Text_Elements.html" );
             // The page is passed as a string, so the browser is given no file location.
             descriptionWebBrowser.DocumentText = html_string;

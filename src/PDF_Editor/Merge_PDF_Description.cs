@@ -23,8 +23,9 @@ namespace BrimeLin.PDF_Editor
         {   
             // The designer creates the browser hidden, so it stays blank until shown here.
             descriptionWebBrowser.Visible = true;
-            // The relative path resolves against the process working directory, not the executable
-            // folder. A missing file makes ReadAllText throw out of this Load handler.
+            // The relative path resolves against the process working directory, which Program.Main
+            // sets to the executable folder. A missing file makes ReadAllText throw out of this
+            // Load handler.
             string htmlTextFromFile = File.ReadAllText(@"DemoAppFiles\Input\Descriptions\WinForms\PDF_Editor\Merge_PDF.html");
             descriptionWebBrowser.DocumentText = htmlTextFromFile;
         }

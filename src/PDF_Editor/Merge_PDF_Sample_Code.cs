@@ -23,8 +23,8 @@ namespace BrimeLin.PDF_Editor
         {   
             // The designer leaves the browser hidden until this point.
             codeSampleWebBrowser.Visible = true;
-            // The path is relative to the current working directory, so a launch from another
-            // folder makes ReadAllText throw here.
+            // The path is relative to the current working directory, which Program.Main sets to the
+            // executable's folder; a missing file makes ReadAllText throw here.
             string htmlTextFromFile = File.ReadAllText(@"DemoAppFiles\Input\Code_Samples\CSharp\WinForms\PDF_Editor\Merge_PDF.html");
             codeSampleWebBrowser.DocumentText = htmlTextFromFile;
         }

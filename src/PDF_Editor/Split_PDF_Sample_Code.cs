@@ -15,8 +15,8 @@ namespace BrimeLin.PDF_Editor
         {
 			// Load sample Code text from file and show it in the code sample browser
             codeSampleWebBrowser.Visible = true;
-            // The path resolves against the current working directory, not the executable's
-            // folder; a missing file makes ReadAllText throw during Load.
+            // The path resolves against the current working directory, which Program.Main sets to
+            // the executable's folder; a missing file makes ReadAllText throw during Load.
             string codeText = File.ReadAllText(Path.Combine("DemoAppFiles", "Input", "Code_Samples", "CSharp", "WinForms", "PDF_Editor", "Split_PDF.html"));
             codeSampleWebBrowser.DocumentText = codeText;
         }

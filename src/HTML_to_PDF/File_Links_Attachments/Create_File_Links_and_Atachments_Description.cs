@@ -13,7 +13,7 @@ namespace BrimeLin.HTML_to_PDF.File_Links_Attachments
         {
             // The designer creates the browser hidden.
             descriptionWebBrowser.Visible = true;
-            // Relative path resolved against the working directory, so the app must start in the
+            // Relative path resolved against the working directory, which Program.Main sets to the
             // folder holding DemoAppFiles.
             string title = System.IO.File.ReadAllText(@"DemoAppFiles\Input\Descriptions\WinForms\HTML_to_PDF\Links_Attach\Create_Links_Atach.html");
             descriptionWebBrowser.DocumentText = title;

@@ -21,8 +21,8 @@ namespace BrimeLin.HTML_to_PDF.HTML_Elements_Visibility {
         private void Select_in_HTML_Elements_to_Hide_Sample_Code_Load(object sender, EventArgs e) {
             // Show HTML sample code
             this.codeSampleWebBrowser.Visible = true;
-            // Relative path, resolved against the current working directory, so launching from
-            // another folder fails to find it.
+            // Relative path, resolved against the current working directory, which Program.Main
+            // sets to the executable's folder.
             string htmlSourceFilePath = "DemoAppFiles\\Input\\Code_Samples\\CSharp\\WinForms\\HTML_to_PDF\\HTML_Elements_Visibility\\Select_in_HTML.html";
             // A missing or unreadable file throws here, and this handler catches nothing.
             string htmlSource = System.IO.File.ReadAllText(htmlSourceFilePath);

@@ -14,8 +14,8 @@ namespace BrimeLin.HTML_to_PDF.PDF_Actions
 		private void Execute_JavaScript_Button_Clicked_Description_Load(object sender, EventArgs e)
 		{
 			this.descriptionWebBrowser.Visible = true;
-			// Resolved against the process's current directory, which may differ from the
-			// executable's folder; a missing file throws from Load.
+			// Resolved against the process's current directory, which Program.Main sets to the executable's
+			// folder; a missing file throws from Load.
 			var html = File.ReadAllText(@"DemoAppFiles\Input\Descriptions\WinForms\HTML_to_PDF\PDF_Actions\Execute_JavaScript_Button.html");
 			this.descriptionWebBrowser.DocumentText = html;
 		}

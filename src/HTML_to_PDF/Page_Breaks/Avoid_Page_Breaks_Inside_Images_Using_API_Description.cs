@@ -26,8 +26,8 @@ namespace BrimeLin.HTML_to_PDF.Page_Breaks
         {
             // The designer leaves the browser hidden until the control loads.
             this.descriptionWebBrowser.Visible = true;
-            // Relative path, resolved against the process working directory, so the app must run
-            // from the folder that holds DemoAppFiles.
+            // Relative path, resolved against the process working directory, which Program.Main
+            // sets to the folder that holds DemoAppFiles.
             string descriptionContents =
                             "DemoAppFiles\\Input\\Descriptions\\WinForms\\HTML_to_PDF\\Page_Breaks\\Avoid_Images_Break.html";
 

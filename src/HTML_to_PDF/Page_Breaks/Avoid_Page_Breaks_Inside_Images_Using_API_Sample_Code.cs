@@ -26,8 +26,8 @@ namespace BrimeLin.HTML_to_PDF.Page_Breaks
         {
             // The designer creates the browser hidden; it is shown only now.
             this.codeSampleWebBrowser.Visible = true;
-            // Resolved against the working directory, not the executable folder; start the app
-            // where DemoAppFiles lives.
+            // Resolved against the working directory, which Program.Main sets to the executable
+            // folder, where DemoAppFiles lives.
             string sampleCode =
                 "DemoAppFiles\\Input\\Code_Samples\\CSharp\\WinForms\\HTML_to_PDF\\Page_Breaks\\Avoid_Images_Break.html";
 

@@ -39,8 +39,8 @@ namespace BrimeLin.HTML_to_PDF.Text_Notes
         {
             // CHANGE PATH FOR DIFFERENT CONTROL DESCRIPTION UserControl
             descriptionWebBrowser.Visible = true;
-            // The relative path resolves against the working directory, not the executable's
-            // folder; a missing file throws out of this Load handler.
+            // The relative path resolves against the working directory, which Program.Main sets to
+            // the executable's folder; a missing file throws out of this Load handler.
             string html = File.ReadAllText(
                "DemoAppFiles\\Input\\Descriptions\\WinForms\\HTML_to_PDF\\Text_Notes\\Create_Text_Notes.html");
             // Loaded from a string, so relative links or images in the page do not resolve against

@@ -36,8 +36,8 @@ namespace BrimeLin.HTML_to_PDF.Watermarks_Stamps
 			// The browser is created hidden and is shown only here, just before its content is
 			// set.
 			this.codeSampleWebBrowser.Visible = true;
-			// The relative path resolves against the process working directory, not the
-			// executable's folder. A missing file throws out of this Load handler.
+			// The relative path resolves against the process working directory, which Program.Main sets to
+			// the executable's folder. A missing file throws out of this Load handler.
 			string documentText = System.IO.File.ReadAllText("DemoAppFiles\\Input\\Code_Samples\\CSharp\\WinForms\\HTML_to_PDF\\Watermarks_Stamps\\Add_Watermarks_Stamps.html");
 			this.codeSampleWebBrowser.DocumentText = documentText;
 		}

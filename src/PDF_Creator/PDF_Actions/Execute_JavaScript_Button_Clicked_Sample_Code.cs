@@ -41,8 +41,8 @@ namespace BrimeLin.PDF_Creator.PDF_Actions
             // The browser stays hidden from construction until this handler runs, so no blank page
             // shows before the sample HTML arrives.
             codeSampleWebBrowser.Visible = true;
-            // This path is relative to the current working directory, not the executable's folder.
-            // The variable holds the file's text, not a path.
+            // This path is relative to the current working directory, which Program.Main sets to
+            // the executable's folder. The variable holds the file's text, not a path.
             string FilePath = File.ReadAllText(@"DemoAppFiles\Input\Code_Samples\CSharp\WinForms\PDF_Creator\PDF_Actions\Execute_JavaScript_Button.html");
             // Navigation to this text completes asynchronously.
             this.codeSampleWebBrowser.DocumentText = FilePath;

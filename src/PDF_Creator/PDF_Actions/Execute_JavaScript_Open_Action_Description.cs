@@ -42,9 +42,9 @@ namespace BrimeLin.PDF_Creator.PDF_Actions
         {
             // load the HTML page from the file system
             this.descriptionWebBrowser.Visible = true;
-            // The relative path resolves against the process's current directory, not the
-            // executable's folder. If the file is missing, this throws from the Load handler and
-            // the page stays blank.
+            // The relative path resolves against the process's current directory, which
+            // Program.Main sets to the executable's folder. If the file is missing, this throws
+            // from the Load handler and the page stays blank.
             string html = File.ReadAllText(@"DemoAppFiles\Input\Descriptions\WinForms\PDF_Creator\PDF_Actions\Execute_JavaScript_Open.html");
             // The designer creates the browser hidden, and it is made visible just above, before
             // the page text is assigned.

@@ -27,8 +27,8 @@ namespace BrimeLin.PDF_Creator.PDF_Actions
       // The browser is created hidden in InitializeComponent, so it only appears once Load runs.
       codeSampleWebBrowser.Visible = true;
 
-      // This relative path resolves against the current working directory, not the executable's
-      // folder.
+      // This relative path resolves against the current working directory, which Program.Main sets
+      // to the executable's folder.
       var csharpCodeSampleHTMLDemoFilePath = @"DemoAppFiles\Input\Code_Samples\CSharp\WinForms\PDF_Creator\PDF_Actions\Execute_JavaScript_Open.html";
       var csharpCodeSampleDocumentText = System.IO.File.ReadAllText(csharpCodeSampleHTMLDemoFilePath);
 

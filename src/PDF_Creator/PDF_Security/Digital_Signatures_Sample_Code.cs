@@ -36,9 +36,9 @@ namespace BrimeLin.PDF_Creator.PDF_Security
 		{
             // The designer creates the browser hidden, so it appears only once this page loads.
             codeSampleWebBrowser.Visible = true;
-            // The relative path resolves against the process's current directory, not the
-            // executable's folder, so the app must start where DemoAppFiles lives. A missing file
-            // throws here, and nothing in this method catches it.
+            // The relative path resolves against the process's current directory, which
+            // Program.Main sets to the executable's folder, where DemoAppFiles lives. A missing
+            // file throws here, and nothing in this method catches it.
             String codeText = File.ReadAllText(
                 "DemoAppFiles" + Path.DirectorySeparatorChar + "Input" +
                 Path.DirectorySeparatorChar + "Code_Samples" +

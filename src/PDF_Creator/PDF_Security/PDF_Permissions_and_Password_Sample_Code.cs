@@ -29,9 +29,9 @@ namespace BrimeLin.PDF_Creator.PDF_Security
 
             codeSampleWebBrowser.Visible = true;
 
-            // The relative path resolves against the process's current directory, not the
-            // executable's folder; if the file is missing, ReadAllText throws inside this Load
-            // handler.
+            // The relative path resolves against the process's current directory, which
+            // Program.Main sets to the executable's folder; if the file is missing, ReadAllText
+            // throws inside this Load handler.
             string fullPathToCodeSample = "DemoAppFiles\\Input\\Code_Samples\\CSharp\\WinForms\\PDF_Creator\\PDF_Security\\PDF_Permissions.html";
       
             /* Turn the code sample's source code from the file into a string and load it into the codeSampleWebBrowser, where it will be 
