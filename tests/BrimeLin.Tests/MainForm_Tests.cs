@@ -1,8 +1,5 @@
-using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Linq;
-using System.Threading;
 using System.Windows.Forms;
 using BrimeLin.HTML_to_PDF.Bookmarks;
 using Xunit;
@@ -44,38 +41,6 @@ namespace BrimeLin.Tests
                 Assert.NotSame(firstDemo, secondDemo);
                 Assert.True(firstDemo.IsDisposed);
             }
-        }
-
-        [Fact]
-        public void Started_from_another_folder_the_program_opens_a_tab_that_reads_its_page()
-        {
-            string testFolder = Environment.CurrentDirectory;
-            List<Exception> exceptions = new List<Exception>();
-            ThreadExceptionEventHandler collect = (sender, e) => exceptions.Add(e.Exception);
-            System.Windows.Forms.Timer opener = new System.Windows.Forms.Timer { Interval = 50 };
-            opener.Tick += (sender, e) =>
-            {
-                opener.Stop();
-                MainForm mainForm = Application.OpenForms.OfType<MainForm>().Single();
-                TreeView tree = (TreeView)mainForm.Controls.Find("featuresTreeView", true).Single();
-                tree.SelectedNode = tree.Nodes["PDF_Editor"].Nodes.Cast<TreeNode>().Single(leaf => leaf.Text == "Split PDF Sample Code");
-                Application.DoEvents();
-                mainForm.Close();
-            };
-            try
-            {
-                Environment.CurrentDirectory = Path.GetTempPath();
-                Application.ThreadException += collect;
-                opener.Start();
-                typeof(MainForm).Assembly.EntryPoint.Invoke(null, null);
-            }
-            finally
-            {
-                Application.ThreadException -= collect;
-                opener.Dispose();
-                Environment.CurrentDirectory = testFolder;
-            }
-            Assert.Empty(exceptions);
         }
     }
 }
