@@ -18,8 +18,8 @@ namespace BrimeLin.HTML_to_PDF
             codeSampleWebBrowser.Visible = true;
             // Relative path resolves against the current working directory; a missing file throws
             // here, leaving the browser shown but empty.
-            string _htmlCode = File.ReadAllText(@"DemoAppFiles\Input\Code_Samples\CSharp\WinForms\HTML_to_PDF\Partially_Convert_HTML.html");
-            codeSampleWebBrowser.DocumentText = _htmlCode;
+            string htmlCode = File.ReadAllText(@"DemoAppFiles\Input\Code_Samples\CSharp\WinForms\HTML_to_PDF\Partially_Convert_HTML.html");
+            codeSampleWebBrowser.DocumentText = htmlCode;
         }
     } // end of "Partially_Convert_HTML_Sample_Code" class
 } // end of "HTML_to_PDF" namespace

@@ -15,8 +15,8 @@ namespace BrimeLin.HTML_to_PDF.File_Links_Attachments
             descriptionWebBrowser.Visible = true;
             // Relative path resolved against the working directory, which Program.Main sets to the
             // folder holding DemoAppFiles.
-            string title = System.IO.File.ReadAllText(@"DemoAppFiles\Input\Descriptions\WinForms\HTML_to_PDF\Links_Attach\Create_Links_Atach.html");
-            descriptionWebBrowser.DocumentText = title;
+            string htmlString = System.IO.File.ReadAllText(@"DemoAppFiles\Input\Descriptions\WinForms\HTML_to_PDF\Links_Attach\Create_Links_Atach.html");
+            descriptionWebBrowser.DocumentText = htmlString;
         }
     }
 }

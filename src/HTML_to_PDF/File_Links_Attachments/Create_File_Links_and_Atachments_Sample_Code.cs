@@ -14,9 +14,9 @@ namespace BrimeLin.HTML_to_PDF.File_Links_Attachments
             codeSampleWebBrowser.Visible = true;
             // The same working-directory rule applies; a missing file throws from this Load
             // handler.
-            string title = System.IO.File.ReadAllText(@"DemoAppFiles\Input\Code_Samples\CSharp\WinForms\HTML_to_PDF\Links_Attach\Create_Links_Atach.html");
+            string htmlString = System.IO.File.ReadAllText(@"DemoAppFiles\Input\Code_Samples\CSharp\WinForms\HTML_to_PDF\Links_Attach\Create_Links_Atach.html");
             // The HTML is passed in as a string, not navigated to from the file.
-            codeSampleWebBrowser.DocumentText = title;
+            codeSampleWebBrowser.DocumentText = htmlString;
         }
     }
 }

@@ -26,8 +26,8 @@ namespace BrimeLin.PDF_Creator.Headers_and_Footers
             this.descriptionWebBrowser.Visible = true;
             // Resolved against the working directory. A missing file throws from Load with no
             // handler.
-            String desctiptionUrl = "DemoAppFiles//Input//Descriptions//WinForms//PDF_Creator//Headers_and_Footers//HTML_in_Header_Footer.html";
-            String htmlDescription = File.ReadAllText(desctiptionUrl);
+            String descriptionFileName = "DemoAppFiles//Input//Descriptions//WinForms//PDF_Creator//Headers_and_Footers//HTML_in_Header_Footer.html";
+            String htmlDescription = File.ReadAllText(descriptionFileName);
             // Loaded as a string, so relative links in the HTML have no folder to resolve against.
             this.descriptionWebBrowser.DocumentText = htmlDescription;
 

@@ -43,10 +43,10 @@ namespace BrimeLin.PDF_Creator.PDF_Actions
             descriptionWebBrowser.Visible = true;
             // The relative path resolves against the process's current directory. If the file is
             // missing, the exception propagates out of this Load handler.
-            string FilePath = File.ReadAllText(@"DemoAppFiles\Input\Descriptions\WinForms\PDF_Creator\PDF_Actions\Execute_JavaScript_Button.html");
+            string html = File.ReadAllText(@"DemoAppFiles\Input\Descriptions\WinForms\PDF_Creator\PDF_Actions\Execute_JavaScript_Button.html");
             // Setting DocumentText starts navigation, which finishes asynchronously after this
             // handler returns.
-            this.descriptionWebBrowser.DocumentText = FilePath;
+            this.descriptionWebBrowser.DocumentText = html;
         }
 
         /// <summary>

@@ -42,10 +42,10 @@ namespace BrimeLin.PDF_Creator.PDF_Actions
             // shows before the sample HTML arrives.
             codeSampleWebBrowser.Visible = true;
             // This path is relative to the current working directory, which Program.Main sets to
-            // the executable's folder. The variable holds the file's text, not a path.
-            string FilePath = File.ReadAllText(@"DemoAppFiles\Input\Code_Samples\CSharp\WinForms\PDF_Creator\PDF_Actions\Execute_JavaScript_Button.html");
+            // the executable's folder.
+            string html = File.ReadAllText(@"DemoAppFiles\Input\Code_Samples\CSharp\WinForms\PDF_Creator\PDF_Actions\Execute_JavaScript_Button.html");
             // Navigation to this text completes asynchronously.
-            this.codeSampleWebBrowser.DocumentText = FilePath;
+            this.codeSampleWebBrowser.DocumentText = html;
         }
 
         /// <summary>

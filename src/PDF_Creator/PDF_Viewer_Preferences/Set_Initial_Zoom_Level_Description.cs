@@ -31,14 +31,14 @@ namespace BrimeLin.PDF_Creator.PDF_Viewer_Preferences
             // make the description panel visible
             descriptionWebBrowser.Visible = true;
 
-            string setInitialZoomLevelDescriptionTitleFilePath =
+            string setInitialZoomLevelDescriptionFilePath =
                     @"DemoAppFiles\Input\Descriptions\WinForms\PDF_Creator\PDF_Viewer\Set_Initial_Zoom_Level.html";
             // The path is relative, so it resolves against the current directory; a missing file
             // makes ReadAllText throw during Load.
-            string setInitialZoomLevelDescriptionTitle = File.ReadAllText(setInitialZoomLevelDescriptionTitleFilePath);
+            string setInitialZoomLevelDescriptionHtml = File.ReadAllText(setInitialZoomLevelDescriptionFilePath);
 
             // assign the html to the description web browser
-            descriptionWebBrowser.DocumentText = setInitialZoomLevelDescriptionTitle;
+            descriptionWebBrowser.DocumentText = setInitialZoomLevelDescriptionHtml;
         }
 
         protected override void Dispose(bool disposing)

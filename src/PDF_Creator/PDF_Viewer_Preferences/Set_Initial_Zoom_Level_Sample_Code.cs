@@ -17,8 +17,8 @@ namespace BrimeLin.PDF_Creator.PDF_Viewer_Preferences
             codeSampleWebBrowser.Visible = true;
             // Path is relative to the working directory; a missing file throws here and aborts
             // Load.
-            var url = File.ReadAllText("DemoAppFiles\\Input\\Code_Samples\\CSharp\\WinForms\\PDF_Creator\\PDF_Viewer\\Set_Initial_Zoom_Level.html");
-            codeSampleWebBrowser.DocumentText = url;
+            var html = File.ReadAllText("DemoAppFiles\\Input\\Code_Samples\\CSharp\\WinForms\\PDF_Creator\\PDF_Viewer\\Set_Initial_Zoom_Level.html");
+            codeSampleWebBrowser.DocumentText = html;
         }
     }
 }
