@@ -94,7 +94,7 @@ namespace Winnovative
 
             // The last bookmark of each heading level, so that a heading nests under the one before it
             // of a higher level.
-            PdfOutline[] lastOutlines = new PdfOutline[7];
+            PdfOutline[] lastOutlines = new PdfOutline[FontSizes.Length];
             foreach (KeyValuePair<int, string> block in blocks)
             {
                 int level = block.Key;
